@@ -114,7 +114,7 @@ namespace kwic
         {
             try
             {
-                stopwords = new HashSet<String>(GetWords(File.ReadAllText(stopword_file)));
+                stopwords = new HashSet<String>(File.ReadAllLines(stopword_file).SelectMany(GetWords));
                 return true;
             }
             catch (Exception e)

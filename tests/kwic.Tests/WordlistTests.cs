@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,6 +18,80 @@ namespace kwic.Tests
             Assert.Equal(new[] { "cat|1", "dog|2", "ran|1", "saw|1", "the|3" }, Helper.Rows(form.dataGridView_wordlist));
             Assert.Equal("Total Token: 8", Helper.Field<Label>(form, "label_token").Text);
             Assert.Equal("Total Type: 5", Helper.Field<Label>(form, "label_type").Text);
+        }
+
+        [Fact]
+        public void SplitsAtTheSeparatorsAndTabs()
+        {
+            corpus corpus = new corpus();
+            Assert.Equal(new[] { "the", "cat", "s", "tail" }, corpus.GetWords("The\tcat's, TAIL"));
+            corpus.SetIgnoreCase(false);
+            Assert.Equal(new[] { "The", "cat", "s", "TAIL" }, corpus.GetWords("The\tcat's, TAIL"));
+            corpus.SetWordDefinitions(" ");
+            Assert.Equal(new[] { "The", "cat's,", "TAIL" }, corpus.GetWords("The\tcat's, TAIL"));
+        }
+
+        [Fact]
+        public void LeavesOutTheStopWords()
+        {
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat and the dog.");
+            corpus.SetStopwordFile(Helper.File("the\nAND"));
+            Assert.True(corpus.SetStopword());
+            corpus.SetStopword_enabled(true);
+            WordList list = new WordList(ref corpus, font);
+            list.AddWordlist(0);
+            list.ShowWordlist();
+            Assert.Equal(new[] { "cat|1", "dog|1" }, Helper.Rows(Helper.Last<FormWordlist>().dataGridView_wordlist));
+        }
+
+        [Fact]
+        public void AnUnreadableStopWordFileStopsTheRun()
+        {
+            FormMain form = new FormMain();
+            // As the Stop Word button sets it, with a file that is gone by the run
+            Helper.Field<TextBox>(form, "textBox_stopword").Text = "/nonexistent/stop.txt";
+            Helper.Field<corpus>(form, "corpus").SetStopwordFile("/nonexistent/stop.txt");
+            Helper.Field<CheckBox>(form, "checkBox_stopword").Checked = true;
+            string title = null;
+            bool ready = true;
+            Helper.Answering(box => { title = box.Text; box.Close(); }, () => ready = (bool)Helper.Call(form, "ReadyWordlist"));
+            Assert.False(ready);
+            Assert.Equal("Error", title);
+        }
+    
+        [Fact]
+        public void AsOneFileShowsOneWindowForEveryFile()
+        {
+            FormMain form = new FormMain();
+            ListBox list = Helper.Field<ListBox>(form, "listBox_corpus");
+            list.Items.AddRange(new[] { Helper.File("The cat."), Helper.File("The dog.") });
+            Helper.Call(form, "UpdateCorpusFile");
+            Helper.Field<CheckBox>(form, "checkBox_whole").Checked = true;
+            Helper.Call(form, "wordlistToolStripMenuItem_Click", null, null);
+            FormWordlist result = Application.OpenForms.OfType<FormWordlist>().Single();
+            Assert.Equal(new[] { "cat|1", "dog|1", "the|2" }, Helper.Rows(result.dataGridView_wordlist));
+        }
+
+        [Fact]
+        public void CancelStopsEveryTool()
+        {
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat sat.");
+            corpus.GetKeywordDialog("cat", false, false, false, false, "", 0, 0);
+            WordList wordlist = new WordList(ref corpus, font);
+            Helper.Field<FormWordlist>(wordlist, "form").ONCancel = true;
+            Assert.False(wordlist.AddWordlist(0));
+            KWICList kwic = new KWICList(ref corpus, font);
+            Helper.Field<FormKWIC>(kwic, "form").ONCancel = true;
+            Assert.False(kwic.AddKWICList(0));
+            CollocateList collocates = new CollocateList(ref corpus, font);
+            Helper.Field<FormCollocate>(collocates, "form").ONCancel = true;
+            Assert.False(collocates.AddCollocate(0));
+            Ngram ngram = new Ngram(ref corpus, font);
+            Helper.Field<FormNgram>(ngram, "form").ONCancel = true;
+            Assert.False(ngram.AddNgram(0));
+            Tagger tagger = new Tagger(ref corpus, font);
+            Helper.Field<FormPOS>(tagger, "form").ONCancel = true;
+            Assert.False(tagger.TagCorpus(0));
         }
     }
 }
