@@ -52,17 +52,22 @@ namespace kwic
 
         public bool ShowCollocate()
         {
-            foreach (KeyValuePair<String, int[]> word in words)
-            {
-                List<object> row = new List<object>() { word.Key, word.Value.Sum() };
-                row.AddRange(word.Value.Take(5).Cast<object>());
-                row.Add(corpus.GetKeyword());
-                row.AddRange(word.Value.Skip(5).Cast<object>());
-                form.dataGridView_collocate.Rows.Add(row.ToArray());
-            }
+            Grid.AddRows(form.dataGridView_collocate, words.Select(word => Row(word.Key, word.Value)));
             form.SetResult();
             form.Show();
             return true;
+        }
+
+        /// <summary>
+        /// Word, Count, L5..L1, Node, R1..R5.
+        /// </summary>
+        private object[] Row(String word, int[] counts)
+        {
+            List<object> row = new List<object>() { word, counts.Sum() };
+            row.AddRange(counts.Take(5).Cast<object>());
+            row.Add(corpus.GetKeyword());
+            row.AddRange(counts.Skip(5).Cast<object>());
+            return row.ToArray();
         }
     }
 }

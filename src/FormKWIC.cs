@@ -13,6 +13,7 @@ namespace kwic
     {
         public bool ONCancel = false;
         private bool autoView;
+        private List<object[]> lines = new List<object[]>();
 
         /// <summary>
         /// An info column goes before Left for each header.
@@ -40,15 +41,20 @@ namespace kwic
             button_CANCEL.Focus();
         }
 
+        /// <summary>
+        /// The line goes into the grid with the others at SetResult.
+        /// </summary>
         public void AddLine(List<String> info, String left, String keyword, String right, String file, long line)
         {
             List<object> row = new List<object>(info);
             row.AddRange(new object[] { left, keyword, right, file, line });
-            dataGridView_KWIC.Rows.Add(row.ToArray());
+            lines.Add(row.ToArray());
         }
 
         public void SetResult()
         {
+            Grid.AddRows(dataGridView_KWIC, lines);
+            lines.Clear();
             label_total.Text = "Total: " + dataGridView_KWIC.RowCount.ToString();
             progressBar.Value = 0;
             button_CANCEL.Enabled = false;

@@ -50,8 +50,8 @@ namespace kwic
         /// </summary>
         public bool ShowNgram()
         {
-            foreach (KeyValuePair<String, int> ngram in ngrams.OrderByDescending(n => n.Value).ThenBy(n => n.Key, StringComparer.Ordinal))
-                form.dataGridView_Ngram.Rows.Add(ngram.Key, ngram.Value);
+            Grid.AddRows(form.dataGridView_Ngram, ngrams.OrderByDescending(n => n.Value).ThenBy(n => n.Key, StringComparer.Ordinal)
+                .Select(n => new object[] { n.Key, n.Value }));
             form.FinishProcess();
             form.Show();
             return true;

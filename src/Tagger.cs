@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace kwic
@@ -89,15 +90,13 @@ namespace kwic
             FormWordlist lemmaList = new FormWordlist(font);
             lemmaList.SetStartLemmaProcess(file, corpus.IsAsOne());
             lemmaList.AddVariantsColumn();
-            foreach (KeyValuePair<String, UInt64> lemma in lemmas)
-                lemmaList.dataGridView_wordlist.Rows.Add(lemma.Key, lemma.Value, WordList.Tail(lemma.Key), String.Join(",", variants[lemma.Key]));
+            Grid.AddRows(lemmaList.dataGridView_wordlist, lemmas.Select(lemma => new object[] { lemma.Key, lemma.Value, WordList.Tail(lemma.Key), String.Join(",", variants[lemma.Key]) }));
             WordList.Show(lemmaList, tokens, (UInt64)lemmas.Count);
 
             FormWordlist posList = new FormWordlist(font);
             posList.SetStartPOSListProcess(file, corpus.IsAsOne());
             posList.AdjustPOSList();
-            foreach (KeyValuePair<String, UInt64> tag in tags)
-                posList.dataGridView_wordlist.Rows.Add(tag.Key, tag.Value, WordList.Tail(tag.Key));
+            Grid.AddRows(posList.dataGridView_wordlist, tags.Select(tag => new object[] { tag.Key, tag.Value, WordList.Tail(tag.Key) }));
             WordList.Show(posList, tokens, (UInt64)tags.Count);
             return true;
         }

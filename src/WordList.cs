@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 
 namespace kwic
 {
@@ -40,8 +41,7 @@ namespace kwic
 
         public bool ShowWordlist()
         {
-            foreach (KeyValuePair<String, UInt64> word in words)
-                form.dataGridView_wordlist.Rows.Add(word.Key, word.Value, Tail(word.Key));
+            Grid.AddRows(form.dataGridView_wordlist, words.Select(word => new object[] { word.Key, word.Value, Tail(word.Key) }));
             Show(form, tokens, (UInt64)words.Count);
             return true;
         }

@@ -194,18 +194,11 @@ namespace kwic
         {
             Dictionary<String, List<String>> values = new Dictionary<String, List<String>>();
             grid.Rows.Clear();
-            bar.Maximum = Count();
-            for (int i = 0; i < Count() && !cancel; i++)
+            Scan(bar, ref cancel, delegate(String line)
             {
-                foreach (String line in ReadLines(OpenFile(i)))
-                {
-                    if (cancel)
-                        break;
-                    foreach (Match m in cocoa_reference.Matches(line))
-                        AddValue(values, m.Groups[1].Value, m.Groups[2].Value.Trim());
-                }
-                bar.Value = i + 1;
-            }
+                foreach (Match m in cocoa_reference.Matches(line))
+                    AddValue(values, m.Groups[1].Value, m.Groups[2].Value.Trim());
+            });
 
             foreach (KeyValuePair<String, List<String>> name in values)
                 AddScanRow(grid, name.Key, name.Value);
@@ -222,26 +215,19 @@ namespace kwic
             Dictionary<String, List<String>> values = new Dictionary<String, List<String>>();
             paramGrid.Rows.Clear();
             attrGrid.Rows.Clear();
-            bar.Maximum = Count();
-            for (int i = 0; i < Count() && !cancel; i++)
+            Scan(bar, ref cancel, delegate(String line)
             {
-                foreach (String line in ReadLines(OpenFile(i)))
+                foreach (Match tag in markup.Matches(line))
                 {
-                    if (cancel)
-                        break;
-                    foreach (Match tag in markup.Matches(line))
-                    {
-                        Match m = element.Match(tag.Value);
-                        if (!m.Success || m.Groups[1].Value == "/")
-                            continue;
-                        if (!elements.Contains(m.Groups[2].Value))
-                            elements.Add(m.Groups[2].Value);
-                        foreach (Match a in attribute.Matches(m.Groups[3].Value))
-                            AddValue(values, m.Groups[2].Value + "@" + a.Groups[1].Value, AttributeValue(a));
-                    }
+                    Match m = element.Match(tag.Value);
+                    if (!m.Success || m.Groups[1].Value == "/")
+                        continue;
+                    if (!elements.Contains(m.Groups[2].Value))
+                        elements.Add(m.Groups[2].Value);
+                    foreach (Match a in attribute.Matches(m.Groups[3].Value))
+                        AddValue(values, m.Groups[2].Value + "@" + a.Groups[1].Value, AttributeValue(a));
                 }
-                bar.Value = i + 1;
-            }
+            });
 
             foreach (String name in elements)
                 paramGrid.Rows[paramGrid.Rows.Add()].Cells[0].Value = name;
@@ -256,6 +242,25 @@ namespace kwic
                 if (true.Equals(row.Cells[1].Value))
                     sgml_exclude.Add(row.Cells[0].Value.ToString());
             ReadSelection(attrGrid, sgml_select, sgml_output);
+        }
+
+        /// <summary>
+        /// Hands each line of every corpus file to scan; the bar moves a step a file. Stops when
+        /// cancel turns true.
+        /// </summary>
+        private void Scan(ProgressBar bar, ref bool cancel, Action<String> scan)
+        {
+            bar.Maximum = Count();
+            for (int i = 0; i < Count() && !cancel; i++)
+            {
+                foreach (String line in ReadLines(OpenFile(i)))
+                {
+                    if (cancel)
+                        break;
+                    scan(line);
+                }
+                bar.Value = i + 1;
+            }
         }
 
         private static void AddValue(Dictionary<String, List<String>> values, String name, String value)
@@ -345,7 +350,10 @@ namespace kwic
                     process(input, text);
                     input.SetLinesLeft(text);
                 }
-                bar.Value = (int)(100 * input.FilePosition() / Math.Max(1, input.FileLength()));
+                int percent = (int)(100 * input.FilePosition() / Math.Max(1, input.FileLength()));
+                // Setting the bar repaints it, so it is set only when it moves.
+                if (percent != bar.Value)
+                    bar.Value = percent;
             }
             return true;
         }

@@ -50,7 +50,11 @@ namespace kwic.Tests
         {
             FormMain form = Main(CorpusType.COCOA, cocoa, "<A Lydgate>\nThe siege");
             Helper.Call(form, "button_COCOA_scan_Click", null, null);
-            Assert.Equal("A=*,Chaucer,Gower,Lydgate:*;T=*,Tales:*", Selections(Helper.Field<DataGridView>(form, "dataGridView_COCOA")));
+            DataGridView grid = Helper.Field<DataGridView>(form, "dataGridView_COCOA");
+            Assert.Equal("A=*,Chaucer,Gower,Lydgate:*;T=*,Tales:*", Selections(grid));
+            bool cancel = true;
+            Helper.Field<corpus>(form, "corpus").ScanCocoa(grid, new ProgressBar(), ref cancel);
+            Assert.Equal(0, grid.RowCount);
         }
 
         [Fact]
