@@ -61,8 +61,7 @@ namespace kwic
                     toolStripLabel_filename.Text = filename;
                     // put file name into window title
                     Text = "Viewer- " + Path.GetFileName(filename);
-                    // This raises the jump handler, which selects the first line when the file has
-                    // more than one line.
+                    // This raises the jump handler, which selects the first line.
                     toolStripTextBox_jump.Text = "1";
                 }
             }
@@ -107,14 +106,14 @@ namespace kwic
                 return;
             }
 
-            if (Convert.ToInt32(toolStripTextBox_jump.Text) < listBox_fileview.Items.Count)
+            if (Convert.ToInt32(toolStripTextBox_jump.Text) <= listBox_fileview.Items.Count)
             {
                 // A typed 0 gives index -1 and clears the selection, while a negative number gives
                 // an index the ListBox rejects; the catch keeps such input from throwing out of
                 // the handler.
                 try
                 {
-                    if (Convert.ToInt32(toolStripTextBox_jump.Text) < listBox_fileview.Items.Count)
+                    if (Convert.ToInt32(toolStripTextBox_jump.Text) <= listBox_fileview.Items.Count)
                     {
                         listBox_fileview.SelectedIndex = Convert.ToInt32(toolStripTextBox_jump.Text) - 1;
                     }
@@ -158,7 +157,7 @@ namespace kwic
         /// </summary>
         public void Jump(int pos)
         {
-            if (listBox_fileview.Items.Count > pos)
+            if (listBox_fileview.Items.Count >= pos)
             {
                 listBox_fileview.SelectedIndex = pos - 1;
             }

@@ -109,11 +109,12 @@ namespace kwic.Tests
         [Fact]
         public void AutoViewOpensTheViewerAtTheLineOfTheHit()
         {
-            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat.\nThe dog.\nThe end.");
+            // The hit is on the last line.
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat.\nThe end.\nThe dog.");
             corpus.SetAutoView(true);
             FormKWIC form = Concordance(corpus, "dog");
             Helper.Call(form, "dataGridView_KWIC_CellClick", null, new DataGridViewCellEventArgs(0, 0));
-            Assert.Equal(1, Helper.Field<ListBox>(Helper.Last<FormViewer>(), "listBox_fileview").SelectedIndex);
+            Assert.Equal(2, Helper.Field<ListBox>(Helper.Last<FormViewer>(), "listBox_fileview").SelectedIndex);
         }
     }
 }
