@@ -237,6 +237,7 @@ namespace kwic
 
         public void SetSGML(DataGridView paramGrid, DataGridView attrGrid)
         {
+            paramGrid.EndEdit();
             sgml_exclude.Clear();
             foreach (DataGridViewRow row in paramGrid.Rows)
                 if (true.Equals(row.Cells[1].Value))
@@ -285,8 +286,13 @@ namespace kwic
             row.Cells[2].Value = false;
         }
 
+        /// <summary>
+        /// Each row's selection other than * and its Output. An edit still open is committed first:
+        /// under Mono a choice in a Select list or a check box raises no CurrentCellDirtyStateChanged.
+        /// </summary>
         private static void ReadSelection(DataGridView grid, Dictionary<String, String> select, List<String> output)
         {
+            grid.EndEdit();
             select.Clear();
             output.Clear();
             foreach (DataGridViewRow row in grid.Rows)

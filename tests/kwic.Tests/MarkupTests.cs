@@ -64,7 +64,10 @@ namespace kwic.Tests
             Helper.Call(form, "button_COCOA_scan_Click", null, null);
             DataGridView grid = Helper.Field<DataGridView>(form, "dataGridView_COCOA");
             Assert.Equal(new[] { "knight", "lover", "the" }, Wordlist(form));
-            grid.Rows[0].Cells[1].Value = "Gower";
+            // Chosen in the Select list as a user does, and the run started at once
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedItem = "Gower";
             Assert.Equal(new[] { "lover", "the" }, Wordlist(form));
 
             grid.Rows[0].Cells[1].Value = "*";
