@@ -254,12 +254,16 @@ namespace kwic
             bar.Maximum = Count();
             for (int i = 0; i < Count() && !cancel; i++)
             {
-                foreach (String line in ReadLines(OpenFile(i)))
-                {
-                    if (cancel)
-                        break;
-                    scan(line);
-                }
+                // A missing file is skipped with FormMain's message, as the tools skip it.
+                if (!clipboard && !File.Exists(GetCorpusFile(i)))
+                    MessageBox.Show("A corpus file is missing.\nPlease check the file name, or path.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    foreach (String line in ReadLines(OpenFile(i)))
+                    {
+                        if (cancel)
+                            break;
+                        scan(line);
+                    }
                 bar.Value = i + 1;
             }
         }

@@ -58,6 +58,17 @@ namespace kwic.Tests
         }
 
         [Fact]
+        public void AScanSkipsAMissingFileWithAMessage()
+        {
+            FormMain form = Main(CorpusType.COCOA, cocoa, "<A Lydgate>\nThe siege");
+            System.IO.File.Delete(Helper.Field<corpus>(form, "corpus").GetCorpusFile(0));
+            string title = null;
+            Helper.Answering(box => { title = box.Text; box.Close(); }, () => Helper.Call(form, "button_COCOA_scan_Click", null, null));
+            Assert.Equal("Error", title);
+            Assert.Equal("A=*,Lydgate:*", Selections(Helper.Field<DataGridView>(form, "dataGridView_COCOA")));
+        }
+
+        [Fact]
         public void ACocoaSelectionKeepsItsTextAndOutputShowsTheValue()
         {
             FormMain form = Main(CorpusType.COCOA, cocoa);
