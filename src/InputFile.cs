@@ -166,7 +166,7 @@ namespace kwic
         {
             IDataObject iData = Clipboard.GetDataObject();
 
-            if (iData.GetDataPresent(DataFormats.Text))
+            if (iData != null && iData.GetDataPresent(DataFormats.Text))
             {
                 if (ClipboardStart)
                 {

@@ -51,12 +51,16 @@ namespace kwic.Tests
         }
 
         [Fact]
-        public void TheClipboardIsReadAsOneLine()
+        public void TheClipboardIsReadAsOneLineAndAnEmptyOneIsTold()
         {
             System.Windows.Forms.Clipboard.SetText("The cat\nsat.");
             corpus corpus = new corpus();
             corpus.clipboard = true;
             Assert.Equal("the cat sat", Words(corpus));
+            System.Windows.Forms.Clipboard.Clear();
+            bool told = false;
+            Helper.Answering(box => { told = true; box.Close(); }, () => Assert.Equal("", Words(corpus)));
+            Assert.True(told);
         }
     }
 }
