@@ -983,7 +983,6 @@ namespace kwic
 			this.numericUpDown_Ngram.Name = "numericUpDown_Ngram";
 			this.numericUpDown_Ngram.Size = new System.Drawing.Size(84, 19);
 			this.numericUpDown_Ngram.TabIndex = 3;
-			this.numericUpDown_Ngram.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numericUpDown_Ngram.Value = new decimal(new int[] {
             2,
             0,
@@ -1066,7 +1065,6 @@ namespace kwic
 			this.numericUpDown_kwiclength.Name = "numericUpDown_kwiclength";
 			this.numericUpDown_kwiclength.Size = new System.Drawing.Size(84, 19);
 			this.numericUpDown_kwiclength.TabIndex = 4;
-			this.numericUpDown_kwiclength.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numericUpDown_kwiclength.Value = new decimal(new int[] {
             100,
             0,
@@ -1150,7 +1148,6 @@ namespace kwic
 			this.numericUpDown_fixed_end.Name = "numericUpDown_fixed_end";
 			this.numericUpDown_fixed_end.Size = new System.Drawing.Size(120, 19);
 			this.numericUpDown_fixed_end.TabIndex = 3;
-			this.numericUpDown_fixed_end.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numericUpDown_fixed_end.Value = new decimal(new int[] {
             2,
             0,
@@ -1169,7 +1166,6 @@ namespace kwic
 			this.numericUpDown_fixed_start.Name = "numericUpDown_fixed_start";
 			this.numericUpDown_fixed_start.Size = new System.Drawing.Size(120, 19);
 			this.numericUpDown_fixed_start.TabIndex = 2;
-			this.numericUpDown_fixed_start.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numericUpDown_fixed_start.Value = new decimal(new int[] {
             1,
             0,

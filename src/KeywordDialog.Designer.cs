@@ -149,7 +149,6 @@ namespace kwic
             this.numericUpDown_right.Name = "numericUpDown_right";
             this.numericUpDown_right.Size = new System.Drawing.Size(40, 19);
             this.numericUpDown_right.TabIndex = 7;
-            this.numericUpDown_right.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // numericUpDown_left
             // 
@@ -163,7 +162,6 @@ namespace kwic
             this.numericUpDown_left.Name = "numericUpDown_left";
             this.numericUpDown_left.Size = new System.Drawing.Size(40, 19);
             this.numericUpDown_left.TabIndex = 6;
-            this.numericUpDown_left.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // checkBox_context
             // 
