@@ -1058,7 +1058,7 @@ namespace kwic
             0,
             0});
 			this.numericUpDown_kwiclength.Minimum = new decimal(new int[] {
-            50,
+            70,
             0,
             0,
             0});

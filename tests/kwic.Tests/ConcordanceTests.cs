@@ -29,6 +29,19 @@ namespace kwic.Tests
         }
     
         [Fact]
+        public void TheLengthKeepsTwentyPastTheKeyPositionFromTheStart()
+        {
+            FormMain form = new FormMain();
+            NumericUpDown length = Helper.Field<NumericUpDown>(form, "numericUpDown_kwiclength");
+            // Typed as a user types it
+            length.Text = "55";
+            Helper.Call(length, "ValidateEditText");
+            corpus corpus = Helper.Field<corpus>(form, "corpus");
+            Assert.Equal(50, corpus.GetKeyPosition());
+            Assert.Equal(70, corpus.GetKWICLength());
+        }
+
+        [Fact]
         public void MatchesByEachOption()
         {
             corpus corpus = new corpus();
