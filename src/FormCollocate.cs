@@ -22,7 +22,7 @@ namespace kwic
             // Windows フォーム デザイナ サポートに必要です。
             //
             InitializeComponent();
-            dataGridView_collocate.Font = font;
+            Grid.SetFont(dataGridView_collocate, font);
         }
 
         // event handler
@@ -50,7 +50,7 @@ namespace kwic
             fdlg.Font = dataGridView_collocate.Font;
             if (fdlg.ShowDialog() == DialogResult.OK)
             {
-                dataGridView_collocate.Font = fdlg.Font;
+                Grid.SetFont(dataGridView_collocate, fdlg.Font);
             }
         }
 

@@ -21,7 +21,7 @@ namespace kwic
         public FormKWIC(Font font, List<String> infoHeader, bool autoView)
         {
             InitializeComponent();
-            dataGridView_KWIC.Font = font;
+            Grid.SetFont(dataGridView_KWIC, font);
             for (int i = 0; i < infoHeader.Count; i++)
                 dataGridView_KWIC.Columns.Insert(i, new DataGridViewTextBoxColumn() { HeaderText = infoHeader[i], ReadOnly = true });
             this.autoView = autoView;

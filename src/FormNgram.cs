@@ -18,7 +18,7 @@ namespace kwic
         {
             InitializeComponent();
 
-            dataGridView_Ngram.Font = font;
+            Grid.SetFont(dataGridView_Ngram, font);
         }
 
         private void button_CANCEL_Click(object sender, EventArgs e)
@@ -92,7 +92,7 @@ namespace kwic
             dlg.Font = dataGridView_Ngram.Font;
 
             if (dlg.ShowDialog() == DialogResult.OK)
-                dataGridView_Ngram.Font = dlg.Font;
+                Grid.SetFont(dataGridView_Ngram, dlg.Font);
         }
 
         /// <summary>

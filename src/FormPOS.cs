@@ -13,7 +13,7 @@ namespace kwic
         {
             InitializeComponent();
 
-            dataGridView_POS.Font = font;
+            Grid.SetFont(dataGridView_POS, font);
         }
         /// <summary>
         /// The input comes from process output with "\r\n" line ends. Splitting on '\r' leaves each
@@ -85,7 +85,7 @@ namespace kwic
             dlg.Font = dataGridView_POS.Font;
 
             if (dlg.ShowDialog() == DialogResult.OK)
-                dataGridView_POS.Font = dlg.Font;
+                Grid.SetFont(dataGridView_POS, dlg.Font);
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace kwic
             // Setting the index fires SelectedIndexChanged, so the grid is sorted alphabetically
             // as soon as the form is built.
             toolStripComboBox_sort.SelectedIndex = 0;
-            dataGridView_wordlist.Font = font;
+            Grid.SetFont(dataGridView_wordlist, font);
         }
         #endregion
 
@@ -52,7 +52,7 @@ namespace kwic
 
             if(fd.ShowDialog() == DialogResult.OK)
             {
-                dataGridView_wordlist.Font = fd.Font;
+                Grid.SetFont(dataGridView_wordlist, fd.Font);
             }
         }
         #endregion

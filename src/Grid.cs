@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -17,10 +18,23 @@ namespace kwic
         {
             grid.Rows.AddRange(rows.Select(values =>
             {
-                DataGridViewRow row = new DataGridViewRow();
+                DataGridViewRow row = (DataGridViewRow)grid.RowTemplate.Clone();
                 row.CreateCells(grid, values);
                 return row;
             }).ToArray());
+        }
+
+        /// <summary>
+        /// The font of the grid and its cells, with rows as high as it needs: under Mono the cells
+        /// keep the font the grid was built with, and rows do not grow to a larger font, whose text
+        /// is then not drawn at all.
+        /// </summary>
+        public static void SetFont(DataGridView grid, Font font)
+        {
+            grid.Font = grid.DefaultCellStyle.Font = font;
+            grid.RowTemplate.Height = font.Height + 9;
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Height = grid.RowTemplate.Height;
         }
     }
 }

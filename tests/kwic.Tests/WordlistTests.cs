@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -70,6 +71,26 @@ namespace kwic.Tests
             Helper.Call(form, "wordlistToolStripMenuItem_Click", null, null);
             FormWordlist result = Application.OpenForms.OfType<FormWordlist>().Single();
             Assert.Equal(new[] { "cat|1", "dog|1", "the|2" }, Helper.Rows(result.dataGridView_wordlist));
+        }
+
+        [Fact]
+        public void TheFontReachesTheCellsOfEveryTool()
+        {
+            Font big = new Font(font.FontFamily, 16);
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat.");
+            DataGridView[] grids = {
+                Helper.Field<FormWordlist>(new WordList(ref corpus, big), "form").dataGridView_wordlist,
+                Helper.Field<FormKWIC>(new KWICList(ref corpus, big), "form").dataGridView_KWIC,
+                Helper.Field<FormCollocate>(new CollocateList(ref corpus, big), "form").dataGridView_collocate,
+                Helper.Field<FormNgram>(new Ngram(ref corpus, big), "form").dataGridView_Ngram,
+                Helper.Field<DataGridView>(Helper.Field<FormPOS>(new Tagger(ref corpus, big), "form"), "dataGridView_POS") };
+            foreach (DataGridView grid in grids)
+            {
+                Grid.AddRows(grid, new[] { new object[] { "cat" } });
+                Assert.Equal(16, grid.Rows[0].Cells[0].InheritedStyle.Font.Size);
+                // Under Mono a row too low for its font shows no text.
+                Assert.True(grid.Rows[0].Height >= big.Height + 5);
+            }
         }
 
         [Fact]
