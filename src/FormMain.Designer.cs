@@ -1257,7 +1257,7 @@ namespace kwic
 			// 
 			// attribute_output
 			// 
-			this.attribute_output.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+			this.attribute_output.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 			this.attribute_output.HeaderText = "Output";
 			this.attribute_output.Name = "attribute_output";
 			this.attribute_output.Width = 45;
@@ -1290,7 +1290,7 @@ namespace kwic
 			// 
 			// sgml_Exclude
 			// 
-			this.sgml_Exclude.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+			this.sgml_Exclude.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 			this.sgml_Exclude.HeaderText = "Exclude";
 			this.sgml_Exclude.Name = "sgml_Exclude";
 			this.sgml_Exclude.Width = 51;
@@ -1361,7 +1361,7 @@ namespace kwic
 			// 
 			// COCOA_Output
 			// 
-			this.COCOA_Output.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+			this.COCOA_Output.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 			this.COCOA_Output.HeaderText = "Output";
 			this.COCOA_Output.Name = "COCOA_Output";
 			this.COCOA_Output.Width = 45;
