@@ -19,6 +19,9 @@ namespace kwic
             InitializeComponent();
 
             Grid.SetFont(dataGridView_Ngram, font);
+            // Mono sizes a tool strip text box to its text, 1 px when empty, where Home or Left
+            // freezes it: the box keeps its designed width.
+            toolStripTextBox_find.TextBox.MinimumSize = new Size(50, 0);
         }
 
         private void button_CANCEL_Click(object sender, EventArgs e)

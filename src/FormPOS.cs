@@ -14,6 +14,9 @@ namespace kwic
             InitializeComponent();
 
             Grid.SetFont(dataGridView_POS, font);
+            // Mono sizes a tool strip text box to its text, 1 px when empty, where Home or Left
+            // freezes it: the box keeps its designed width.
+            toolStripTextBox_find.TextBox.MinimumSize = new Size(50, 0);
         }
         /// <summary>
         /// The input comes from process output with "\r\n" line ends. Splitting on '\r' leaves each

@@ -40,6 +40,10 @@ namespace kwic
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            // Mono sizes a tool strip text box to its text, 1 px when empty, where Home or Left
+            // freezes it: the box keeps its designed width.
+            toolStripTextBox_jump.TextBox.MinimumSize = new Size(50, 0);
+            toolStripTextBox_find.TextBox.MinimumSize = new Size(100, 0);
 
             try
             {

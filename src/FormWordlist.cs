@@ -19,6 +19,9 @@ namespace kwic
             // as soon as the form is built.
             toolStripComboBox_sort.SelectedIndex = 0;
             Grid.SetFont(dataGridView_wordlist, font);
+            // Mono sizes a tool strip text box to its text, 1 px when empty, where Home or Left
+            // freezes it: the box keeps its designed width.
+            toolStripTextBox_find.TextBox.MinimumSize = new Size(60, 0);
         }
         #endregion
 

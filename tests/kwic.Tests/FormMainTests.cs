@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +48,17 @@ namespace kwic.Tests
             Helper.Call(form, "button_remove_Click", null, EventArgs.Empty);
             Assert.Equal(0, corpus.Count());
             Assert.False(Helper.Field<ToolStripButton>(form, "toolStripButton_wordlist").Enabled);
+        }
+
+        [Fact]
+        public void TheToolbarTextBoxesShowAtTheirDesignedWidth()
+        {
+            Form[] forms = { new FormWordlist(SystemFonts.DefaultFont), new FormNgram(SystemFonts.DefaultFont), new FormPOS(SystemFonts.DefaultFont), new FormViewer(Helper.File("The cat.")) };
+            int[] widths = { 60, 50, 50, 50, 100 };
+            foreach (Form form in forms)
+                form.Show();
+            Application.DoEvents();
+            Assert.Equal(widths, forms.SelectMany(form => form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripTextBox>()).Select(box => box.TextBox.Width));
         }
     }
 }
