@@ -42,9 +42,9 @@ namespace kwic
         {
             // Only lines longer than info_end are split; the field is cut out and the rest is
             // trimmed.
+            Info.Clear();
             if (line != null && line.Length > info_end)
             {
-                Info.Clear();
                 Info.Add(line.Substring(info_start - 1, (info_end - info_start) + 1));
                 line = line.Remove(info_start - 1, (info_end - info_start) + 1).Trim();
             }

@@ -112,11 +112,12 @@ namespace kwic.Tests
         [Fact]
         public void ShowsTheReferenceOfBrownLines()
         {
-            corpus corpus = Helper.Corpus(CorpusType.BROWN, "A01 0010 The cat sat.\nA01 0020 The dog ran.");
+            // The last line is too short to hold one, so it shows none.
+            corpus corpus = Helper.Corpus(CorpusType.BROWN, "A01 0010 The cat sat.\nA01 0020 The dog ran.\nA dog.");
             corpus.SetFixed(1, 8);
             FormKWIC form = Concordance(corpus, "dog");
             Assert.Equal("Reference", form.dataGridView_KWIC.Columns[0].HeaderText);
-            Assert.Equal("A01 0020", Helper.Rows(form.dataGridView_KWIC).Single().Split('|')[0]);
+            Assert.Equal(new[] { "A01 0020", " " }, Helper.Rows(form.dataGridView_KWIC).Select(r => r.Split('|')[0]));
         }
 
         [Fact]
