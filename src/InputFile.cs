@@ -37,6 +37,8 @@ namespace kwic
             {
                 Console.WriteLine("The process failed: {0}", e.ToString());
                 MessageBox.Show("Unable to open a file.");
+                // The file then reads as empty.
+                reader = StreamReader.Null;
             }
             
             IsClipboard = false;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -48,6 +49,17 @@ namespace kwic.Tests
         {
             corpus corpus = Helper.Corpus(CorpusType.PPC, "( (IP-MAT (NP-SBJ (PRO I))\n  (VBD saw) (NP-OB1 (D the) (N king) (CP *ICH*-1))\n  (C 0) (. .))\n  (ID CMANCRIW,II.1.2) (CODE <P_12>))");
             Assert.Equal("i saw the king", Words(corpus));
+        }
+
+        [Fact]
+        public void AFileThatCannotBeOpenedIsToldAndReadAsEmpty()
+        {
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat.");
+            bool told = false;
+            // Held by another program
+            using (new FileStream(corpus.GetCorpusFile(0), FileMode.Open, FileAccess.Read, FileShare.None))
+                Helper.Answering(box => { told = true; box.Close(); }, () => Assert.Empty(Helper.Text(corpus)));
+            Assert.True(told);
         }
 
         [Fact]
