@@ -41,7 +41,10 @@ namespace kwic
             }
             // ClipboardCopyMode has to be set before this call, since GetClipboardContent reads
             // it.
-            System.Windows.Forms.Clipboard.SetDataObject(dataGridView_collocate.GetClipboardContent());
+            // An empty grid gives no content; the clipboard then keeps what it holds.
+            DataObject content = dataGridView_collocate.GetClipboardContent();
+            if (content != null)
+                System.Windows.Forms.Clipboard.SetDataObject(content);
         }
 
         private void toolStripButton_font_Click(object sender, EventArgs e)

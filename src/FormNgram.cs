@@ -86,7 +86,10 @@ namespace kwic
             else
                 dataGridView_Ngram.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 
-            Clipboard.SetDataObject(this.dataGridView_Ngram.GetClipboardContent());
+            // An empty grid gives no content; the clipboard then keeps what it holds.
+            DataObject content = this.dataGridView_Ngram.GetClipboardContent();
+            if (content != null)
+                Clipboard.SetDataObject(content);
         }
 
         private void toolStripButton_font_Click(object sender, System.EventArgs e)

@@ -79,7 +79,10 @@ namespace kwic
             else
                 dataGridView_POS.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 
-            Clipboard.SetDataObject(this.dataGridView_POS.GetClipboardContent());
+            // An empty grid gives no content; the clipboard then keeps what it holds.
+            DataObject content = this.dataGridView_POS.GetClipboardContent();
+            if (content != null)
+                Clipboard.SetDataObject(content);
         }
 
         private void toolStripButton_font_Click(object sender, System.EventArgs e)

@@ -43,7 +43,10 @@ namespace kwic
 
             // ClipboardCopyMode must be set before this call, because it shapes the content taken
             // here.
-            Clipboard.SetDataObject(dataGridView_wordlist.GetClipboardContent());
+            // An empty grid gives no content; the clipboard then keeps what it holds.
+            DataObject content = dataGridView_wordlist.GetClipboardContent();
+            if (content != null)
+                Clipboard.SetDataObject(content);
         }
         #endregion
 

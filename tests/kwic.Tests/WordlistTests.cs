@@ -94,6 +94,26 @@ namespace kwic.Tests
         }
 
         [Fact]
+        public void CopyTakesTheTableAndAnEmptyOneLeavesTheClipboard()
+        {
+            corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat.");
+            Form[] empty = {
+                Helper.Field<FormWordlist>(new WordList(ref corpus, font), "form"),
+                Helper.Field<FormCollocate>(new CollocateList(ref corpus, font), "form"),
+                Helper.Field<FormNgram>(new Ngram(ref corpus, font), "form"),
+                Helper.Field<FormPOS>(new Tagger(ref corpus, font), "form") };
+            Clipboard.SetText("kept");
+            foreach (Form form in empty)
+                Helper.Call(form, "CopyToolStripButton_Click", null, System.EventArgs.Empty);
+            Assert.Equal("kept", Clipboard.GetText());
+            WordList list = new WordList(ref corpus, font);
+            list.AddWordlist(0);
+            list.ShowWordlist();
+            Helper.Call(Helper.Last<FormWordlist>(), "CopyToolStripButton_Click", null, System.EventArgs.Empty);
+            Assert.Contains("cat\t1", Clipboard.GetText());
+        }
+
+        [Fact]
         public void CancelStopsEveryTool()
         {
             corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat sat.");
