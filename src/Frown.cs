@@ -24,10 +24,10 @@ namespace kwic
             if ((line != null) && (line.Length > info_end))
             {
                 Info.Clear();
-                // Reference is info_end characters taken from column info_start, and Category is
-                // the single character at that column; with the defaults 1 and 8 that is the first
-                // eight characters and the first character.
-                Info.Add(line.Substring(info_start-1, info_end));
+                // Reference is columns info_start to info_end, and Category is the single
+                // character at info_start; with the defaults 1 and 8 that is the first eight
+                // characters and the first character.
+                Info.Add(line.Substring(info_start-1, info_end - info_start + 1));
                 Info.Add(line.Substring(info_start-1, 1));
                 // Columns are 1-based and inclusive, so the defaults remove 8 - 1 + 1 = 8
                 // characters.
