@@ -23,12 +23,12 @@ namespace kwic
         /// following '\n' at the start of the next piece. For example,
         /// "cats\tNNS\tcat\r\ndogs\tNNS\tdog" gives "cats\tNNS\tcat" and "\ndogs\tNNS\tdog". Each
         /// piece must be non-empty and hold at least three tab-separated fields: word, POS and
-        /// lemma.
+        /// lemma. A line break at the end is dropped first, so it leaves no empty last piece.
         /// </summary>
         public void WriteContentsfromProcess(string str)
         {
             string[] temp;
-            temp = str.Split('\r');
+            temp = str.TrimEnd('\r', '\n').Split('\r');
             //각 줄에 "\t"가 3개씩 있어야 한다. 모자라면 별짓 다 해야해서 예외처리 실행하지 않는다.
             foreach (string item in temp)
             {
