@@ -746,6 +746,7 @@ namespace kwic
 						catch (Exception ex)
 						{
 							MessageBox.Show(ex.Message, "False regular expression!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							keywordDialog.Dispose();
 							return false;
 						}
 
