@@ -41,10 +41,7 @@ namespace kwic
             }
             // ClipboardCopyMode has to be set before this call, since GetClipboardContent reads
             // it.
-            // An empty grid gives no content; the clipboard then keeps what it holds.
-            DataObject content = dataGridView_collocate.GetClipboardContent();
-            if (content != null)
-                System.Windows.Forms.Clipboard.SetDataObject(content);
+            Grid.Copy(dataGridView_collocate);
         }
 
         private void toolStripButton_font_Click(object sender, EventArgs e)

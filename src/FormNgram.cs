@@ -86,10 +86,7 @@ namespace kwic
             else
                 dataGridView_Ngram.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 
-            // An empty grid gives no content; the clipboard then keeps what it holds.
-            DataObject content = this.dataGridView_Ngram.GetClipboardContent();
-            if (content != null)
-                Clipboard.SetDataObject(content);
+            Grid.Copy(dataGridView_Ngram);
         }
 
         private void toolStripButton_font_Click(object sender, System.EventArgs e)

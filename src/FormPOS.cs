@@ -79,10 +79,7 @@ namespace kwic
             else
                 dataGridView_POS.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 
-            // An empty grid gives no content; the clipboard then keeps what it holds.
-            DataObject content = this.dataGridView_POS.GetClipboardContent();
-            if (content != null)
-                Clipboard.SetDataObject(content);
+            Grid.Copy(dataGridView_POS);
         }
 
         private void toolStripButton_font_Click(object sender, System.EventArgs e)

@@ -43,10 +43,7 @@ namespace kwic
 
             // ClipboardCopyMode must be set before this call, because it shapes the content taken
             // here.
-            // An empty grid gives no content; the clipboard then keeps what it holds.
-            DataObject content = dataGridView_wordlist.GetClipboardContent();
-            if (content != null)
-                Clipboard.SetDataObject(content);
+            Grid.Copy(dataGridView_wordlist);
         }
         #endregion
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace kwic
 {
     /// <summary>
-    /// Fills the result windows' grids.
+    /// Fills, copies and sets the font of the result windows' grids.
     /// </summary>
     static class Grid
     {
@@ -22,6 +22,17 @@ namespace kwic
                 row.CreateCells(grid, values);
                 return row;
             }).ToArray());
+        }
+
+        /// <summary>
+        /// Puts the grid's selected cells on the clipboard. An empty grid gives no content, and the
+        /// clipboard then keeps what it holds.
+        /// </summary>
+        public static void Copy(DataGridView grid)
+        {
+            DataObject content = grid.GetClipboardContent();
+            if (content != null)
+                Clipboard.SetDataObject(content);
         }
 
         /// <summary>
