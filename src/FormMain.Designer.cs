@@ -41,7 +41,7 @@ namespace kwic
 			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
 			this.ViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-			this.eXitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.EditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.元に戻すUToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.やり直しRToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,7 +86,7 @@ namespace kwic
 			this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripComboBox_corpustype = new System.Windows.Forms.ToolStripComboBox();
 			this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
-			this.HelLpToolStripButton = new System.Windows.Forms.ToolStripButton();
+			this.HelpToolStripButton = new System.Windows.Forms.ToolStripButton();
 			this.tabControl_main = new System.Windows.Forms.TabControl();
 			this.tabPage_corpus = new System.Windows.Forms.TabPage();
 			this.checkBox_Clipboard = new System.Windows.Forms.CheckBox();
@@ -101,7 +101,7 @@ namespace kwic
 			this.button_stopword = new System.Windows.Forms.Button();
 			this.groupBox_treetagger = new System.Windows.Forms.GroupBox();
 			this.button_parameter = new System.Windows.Forms.Button();
-			this.textBox_paramter = new System.Windows.Forms.TextBox();
+			this.textBox_parameter = new System.Windows.Forms.TextBox();
 			this.button_treetagger = new System.Windows.Forms.Button();
 			this.textBox_treetagger = new System.Windows.Forms.TextBox();
 			this.groupBox_definition = new System.Windows.Forms.GroupBox();
@@ -155,7 +155,7 @@ namespace kwic
 			this.checkBox_HC_Runes = new System.Windows.Forms.CheckBox();
 			this.checkBox_HC_foreign = new System.Windows.Forms.CheckBox();
 			this.checkBox_HC_font = new System.Windows.Forms.CheckBox();
-			this.toolTip_mail = new System.Windows.Forms.ToolTip(this.components);
+			this.toolTip_main = new System.Windows.Forms.ToolTip(this.components);
 			this.button_CANCEL = new System.Windows.Forms.Button();
 			this.helpProvider1 = new System.Windows.Forms.HelpProvider();
 			this.menuStrip_main.SuspendLayout();
@@ -212,7 +212,7 @@ namespace kwic
             this.toolStripSeparator8,
             this.ViewToolStripMenuItem,
             this.toolStripSeparator4,
-            this.eXitToolStripMenuItem});
+            this.ExitToolStripMenuItem});
 			this.FileToolStripMenuItem.Name = "FileToolStripMenuItem";
 			this.FileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
 			this.FileToolStripMenuItem.Text = "&File";
@@ -282,13 +282,13 @@ namespace kwic
 			this.toolStripSeparator4.Name = "toolStripSeparator4";
 			this.toolStripSeparator4.Size = new System.Drawing.Size(142, 6);
 			// 
-			// eXitToolStripMenuItem
+			// ExitToolStripMenuItem
 			// 
-			this.eXitToolStripMenuItem.Image = global::kwic.Properties.Resources.Clearallrequests;
-			this.eXitToolStripMenuItem.Name = "eXitToolStripMenuItem";
-			this.eXitToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
-			this.eXitToolStripMenuItem.Text = "E&xit";
-			this.eXitToolStripMenuItem.Click += new System.EventHandler(this.eXitToolStripMenuItem_Click);
+			this.ExitToolStripMenuItem.Image = global::kwic.Properties.Resources.Clearallrequests;
+			this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+			this.ExitToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
+			this.ExitToolStripMenuItem.Text = "E&xit";
+			this.ExitToolStripMenuItem.Click += new System.EventHandler(this.ExitToolStripMenuItem_Click);
 			// 
 			// EditToolStripMenuItem
 			// 
@@ -497,7 +497,7 @@ namespace kwic
             this.toolStripSeparator10,
             this.toolStripComboBox_corpustype,
             this.toolStripSeparator9,
-            this.HelLpToolStripButton});
+            this.HelpToolStripButton});
 			this.toolStrip_main.Location = new System.Drawing.Point(0, 24);
 			this.toolStrip_main.Name = "toolStrip_main";
 			this.toolStrip_main.Size = new System.Drawing.Size(644, 27);
@@ -674,15 +674,15 @@ namespace kwic
 			this.toolStripSeparator9.Name = "toolStripSeparator9";
 			this.toolStripSeparator9.Size = new System.Drawing.Size(6, 25);
 			// 
-			// HelLpToolStripButton
+			// HelpToolStripButton
 			// 
-			this.HelLpToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.HelLpToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("HelLpToolStripButton.Image")));
-			this.HelLpToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			this.HelLpToolStripButton.Name = "HelLpToolStripButton";
-			this.HelLpToolStripButton.Size = new System.Drawing.Size(23, 20);
-			this.HelLpToolStripButton.Text = "He&lp";
-			this.HelLpToolStripButton.Click += new System.EventHandler(this.HelLpToolStripButton_Click);
+			this.HelpToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+			this.HelpToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("HelpToolStripButton.Image")));
+			this.HelpToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.HelpToolStripButton.Name = "HelpToolStripButton";
+			this.HelpToolStripButton.Size = new System.Drawing.Size(23, 20);
+			this.HelpToolStripButton.Text = "He&lp";
+			this.HelpToolStripButton.Click += new System.EventHandler(this.HelpToolStripButton_Click);
 			// 
 			// tabControl_main
 			// 
@@ -701,7 +701,7 @@ namespace kwic
 			this.tabControl_main.SelectedIndex = 0;
 			this.tabControl_main.Size = new System.Drawing.Size(620, 403);
 			this.tabControl_main.TabIndex = 3;
-			this.toolTip_mail.SetToolTip(this.tabControl_main, "Setup Corpus Options");
+			this.toolTip_main.SetToolTip(this.tabControl_main, "Setup Corpus Options");
 			// 
 			// tabPage_corpus
 			// 
@@ -736,7 +736,7 @@ namespace kwic
 			this.button_remove.Size = new System.Drawing.Size(75, 23);
 			this.button_remove.TabIndex = 1;
 			this.button_remove.Text = "&Remove";
-			this.toolTip_mail.SetToolTip(this.button_remove, "Remove Corpus Files");
+			this.toolTip_main.SetToolTip(this.button_remove, "Remove Corpus Files");
 			this.button_remove.UseVisualStyleBackColor = true;
 			this.button_remove.Click += new System.EventHandler(this.button_remove_Click);
 			// 
@@ -747,7 +747,7 @@ namespace kwic
 			this.button_add.Size = new System.Drawing.Size(75, 23);
 			this.button_add.TabIndex = 0;
 			this.button_add.Text = "&Add";
-			this.toolTip_mail.SetToolTip(this.button_add, "Add Corpus Files");
+			this.toolTip_main.SetToolTip(this.button_add, "Add Corpus Files");
 			this.button_add.UseVisualStyleBackColor = true;
 			this.button_add.Click += new System.EventHandler(this.button_add_Click);
 			// 
@@ -834,7 +834,7 @@ namespace kwic
 			// groupBox_treetagger
 			// 
 			this.groupBox_treetagger.Controls.Add(this.button_parameter);
-			this.groupBox_treetagger.Controls.Add(this.textBox_paramter);
+			this.groupBox_treetagger.Controls.Add(this.textBox_parameter);
 			this.groupBox_treetagger.Controls.Add(this.button_treetagger);
 			this.groupBox_treetagger.Controls.Add(this.textBox_treetagger);
 			this.groupBox_treetagger.Location = new System.Drawing.Point(6, 201);
@@ -854,14 +854,14 @@ namespace kwic
 			this.button_parameter.UseVisualStyleBackColor = true;
 			this.button_parameter.Click += new System.EventHandler(this.button_parameter_Click);
 			// 
-			// textBox_paramter
+			// textBox_parameter
 			// 
-			this.textBox_paramter.Location = new System.Drawing.Point(95, 62);
-			this.textBox_paramter.Name = "textBox_paramter";
-			this.textBox_paramter.Size = new System.Drawing.Size(482, 19);
-			this.textBox_paramter.TabIndex = 4;
-			this.textBox_paramter.TabStop = false;
-			this.textBox_paramter.TextChanged += new System.EventHandler(this.textBox_paramter_TextChanged);
+			this.textBox_parameter.Location = new System.Drawing.Point(95, 62);
+			this.textBox_parameter.Name = "textBox_parameter";
+			this.textBox_parameter.Size = new System.Drawing.Size(482, 19);
+			this.textBox_parameter.TabIndex = 4;
+			this.textBox_parameter.TabStop = false;
+			this.textBox_parameter.TextChanged += new System.EventHandler(this.textBox_parameter_TextChanged);
 			// 
 			// button_treetagger
 			// 
@@ -1553,7 +1553,7 @@ namespace kwic
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
 		private System.Windows.Forms.ToolStripMenuItem ViewToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-		private System.Windows.Forms.ToolStripMenuItem eXitToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem EditToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem 元に戻すUToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem やり直しRToolStripMenuItem;
@@ -1579,7 +1579,7 @@ namespace kwic
 		private System.Windows.Forms.ToolStripButton コピーCToolStripButton;
 		private System.Windows.Forms.ToolStripButton 貼り付けPToolStripButton;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-		private System.Windows.Forms.ToolStripButton HelLpToolStripButton;
+		private System.Windows.Forms.ToolStripButton HelpToolStripButton;
 		private System.Windows.Forms.ToolStripMenuItem OptionToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
 		private System.Windows.Forms.ToolStripMenuItem wordlistToolStripMenuItem;
@@ -1616,7 +1616,7 @@ namespace kwic
 		private System.Windows.Forms.TextBox textBox_keypos;
 		private System.Windows.Forms.Label label3;
 
-		private System.Windows.Forms.ToolTip toolTip_mail;
+		private System.Windows.Forms.ToolTip toolTip_main;
 		private System.Windows.Forms.GroupBox groupBox_fixed;
 		private System.Windows.Forms.NumericUpDown numericUpDown_fixed_end;
 		private System.Windows.Forms.NumericUpDown numericUpDown_fixed_start;
@@ -1665,7 +1665,7 @@ namespace kwic
 		private System.Windows.Forms.Button button_stopword;
 		private System.Windows.Forms.GroupBox groupBox_treetagger;
 		private System.Windows.Forms.Button button_parameter;
-		private System.Windows.Forms.TextBox textBox_paramter;
+		private System.Windows.Forms.TextBox textBox_parameter;
 		private System.Windows.Forms.Button button_treetagger;
 		private System.Windows.Forms.TextBox textBox_treetagger;
 		private System.Windows.Forms.GroupBox groupBox_definition;

@@ -33,7 +33,7 @@ namespace kwic
 			}
 			if (Settings.Default.parameter.Length != 0)
 			{
-				textBox_paramter.Text = Settings.Default.parameter;
+				textBox_parameter.Text = Settings.Default.parameter;
 				corpus.SetParameter(Settings.Default.parameter);
 			}
 			if (Settings.Default.stopword.Length != 0)
@@ -67,7 +67,7 @@ namespace kwic
 				this.toolStripButton_treetagger.Enabled = true;
 				this.ngramToolStripMenuItem.Enabled = true;
 
-				TabsEnalbed();
+				TabsEnabled();
 				// Runs after the tagger items were enabled above, so it turns them back off when
 				// either the tagger path or the parameter path is empty.
 				TreetaggerEnabled();
@@ -110,7 +110,7 @@ namespace kwic
 		{
 			if (this.corpus.IsCorpusEnable())
 			{
-				if (this.textBox_treetagger.Text.Length != 0 && this.textBox_paramter.Text.Length != 0)
+				if (this.textBox_treetagger.Text.Length != 0 && this.textBox_parameter.Text.Length != 0)
 				{
 					this.treetaggerToolStripMenuItem.Enabled = true;
 					this.toolStripButton_treetagger.Enabled = true;
@@ -124,7 +124,7 @@ namespace kwic
 			return true;
 		}
 
-		private void TabsEnalbed()
+		private void TabsEnabled()
 		{
 			// With no corpus, MenuEnabled has already disabled the tabs.
 			if (!this.corpus.IsCorpusEnable())
@@ -189,7 +189,7 @@ namespace kwic
 			MessageBox.Show("KWIC Concordance for Windows Ver. 5.4\n(c) Taro Yamada 2022");
 		}
 
-		private void eXitToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void ExitToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}
@@ -582,7 +582,7 @@ namespace kwic
 			// The corpus gets the combo index, not its text, so reordering the combo items changes
 			// which type each entry selects.
 			this.corpus.SetCorpusType(this.toolStripComboBox_corpustype.SelectedIndex);
-			TabsEnalbed();
+			TabsEnabled();
 		}
 
 		private void UpdateCorpusFile()
@@ -613,9 +613,9 @@ namespace kwic
 			openFileDialog1.Title = "Setup Treetagger parameter file";
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
-				this.textBox_paramter.Text = openFileDialog1.FileName;
-				Settings.Default["parameter"] = this.textBox_paramter.Text;
-				corpus.SetParameter(this.textBox_paramter.Text);
+				this.textBox_parameter.Text = openFileDialog1.FileName;
+				Settings.Default["parameter"] = this.textBox_parameter.Text;
+				corpus.SetParameter(this.textBox_parameter.Text);
 			}
 			TreetaggerEnabled();
 		}
@@ -628,9 +628,9 @@ namespace kwic
 			TreetaggerEnabled();
 		}
 
-		private void textBox_paramter_TextChanged(object sender, System.EventArgs e)
+		private void textBox_parameter_TextChanged(object sender, System.EventArgs e)
 		{
-			Settings.Default["parameter"] = this.textBox_paramter.Text;
+			Settings.Default["parameter"] = this.textBox_parameter.Text;
 			TreetaggerEnabled();
 		}
 
@@ -660,14 +660,14 @@ namespace kwic
 			// forces a length of at least 70. Raising Minimum above the current length also raises
 			// the length, which fires its ValueChanged.
 			numericUpDown_kwiclength.Minimum = this.trackBar_keyposition.Value + 20;
-			corpus.SetKeyPostion(this.trackBar_keyposition.Value);
+			corpus.SetKeyPosition(this.trackBar_keyposition.Value);
 		}
 
 		private void numericUpDown_kwiclength_ValueChanged(object sender, System.EventArgs e)
 		{
 			// Mirror of the key-position rule: a length of 100 caps the key position at 80.
 			this.trackBar_keyposition.Maximum = (int)this.numericUpDown_kwiclength.Value - 20;
-			corpus.SetKWICLenth((int)this.numericUpDown_kwiclength.Value);
+			corpus.SetKWICLength((int)this.numericUpDown_kwiclength.Value);
 		}
 
 		private void button_font_Click(object sender, System.EventArgs e)
@@ -833,7 +833,7 @@ namespace kwic
 				this.numericUpDown_fixed_end.Value = this.numericUpDown_fixed_start.Value + 1;
 		}
 
-		private void HelLpToolStripButton_Click(object sender, EventArgs e)
+		private void HelpToolStripButton_Click(object sender, EventArgs e)
 		{
 			ContentsToolStripMenuItem_Click(sender, e);
 		}
@@ -896,7 +896,7 @@ namespace kwic
 			// COCOA
 			this.corpus.SetCocoa(dataGridView_COCOA);
 
-			// Hellsinki
+			// Helsinki
 			this.corpus.SetHelsinkiComment(0, this.checkBox_HC_font.Checked);
 			// Each index stands for one Helsinki check box; keep each index paired with the same
 			// box.

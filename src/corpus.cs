@@ -138,9 +138,9 @@ namespace kwic
         public void SetAutoView(bool on) { auto_view = on; }
         public bool IsAutoView() { return auto_view; }
         public void SetFont(Font f) { font = f; }
-        public void SetKeyPostion(int position) { key_position = position; }
+        public void SetKeyPosition(int position) { key_position = position; }
         public int GetKeyPosition() { return key_position; }
-        public void SetKWICLenth(int length) { kwic_length = length; }
+        public void SetKWICLength(int length) { kwic_length = length; }
         public int GetKWICLength() { return kwic_length; }
         public void SetNgram(int n) { ngram = n; }
         public int GetNgram() { return ngram; }

@@ -19,8 +19,8 @@ namespace kwic.Tests
         public void LaysOutEachHitByKeyPositionAndLength()
         {
             corpus corpus = Helper.Corpus(CorpusType.TEXT, "The cat saw the dog.\nThe dog ran.");
-            corpus.SetKeyPostion(20);
-            corpus.SetKWICLenth(40);
+            corpus.SetKeyPosition(20);
+            corpus.SetKWICLength(40);
             FormKWIC form = Concordance(corpus, "dog");
             // Left is 20 characters, Right 40 - 20 - 3, running on over the line end.
             Assert.Equal(new[] { "    The cat saw the |dog|. The dog ran.   ", "at saw the dog. The |dog| ran.            " },
