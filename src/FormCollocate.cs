@@ -58,8 +58,7 @@ namespace kwic
         {
             // Pending messages are pumped, then ONCancel is raised; nothing here stops the count
             // itself.
-            System.Windows.Forms.Application.DoEvents 
-                ();
+            Application.DoEvents();
             ONCancel = true;
         }
 

@@ -645,12 +645,12 @@ namespace kwic
 
 		private void button_setEnglish_Click(object sender, System.EventArgs e)
 		{
-			this.textBox_diacritics.Text = this.corpus.GetEnglish().ToString();
+			this.textBox_diacritics.Text = this.corpus.GetEnglish();
 		}
 
 		private void SetHelsinkiSeparator()
 		{
-			this.textBox_diacritics.Text = this.corpus.GetHelsinkiDiacritics().ToString();
+			this.textBox_diacritics.Text = this.corpus.GetHelsinkiDiacritics();
 		}
 
 		private void trackBar_keyposition_Scroll(object sender, System.EventArgs e)
@@ -885,7 +885,7 @@ namespace kwic
 		private void SetParameters()
 		{
 			// Word Definitions
-			this.corpus.SetWordDefinitions(this.textBox_diacritics.Text.ToString());
+			this.corpus.SetWordDefinitions(this.textBox_diacritics.Text);
 
 			// N-gram
 			this.corpus.SetNgram((int)this.numericUpDown_Ngram.Value);

@@ -112,7 +112,7 @@ namespace kwic
 
             for (i = dataGridView_Ngram.CurrentRow.Index; i < dataGridView_Ngram.Rows.Count; i++)
             {
-                if (dataGridView_Ngram.Rows[i].Cells[0].Value.ToString().Contains(toolStripTextBox_find.Text.ToString()))
+                if (dataGridView_Ngram.Rows[i].Cells[0].Value.ToString().Contains(toolStripTextBox_find.Text))
                 {
                     dataGridView_Ngram.CurrentCell = dataGridView_Ngram.Rows[i].Cells[0];
                     return;

@@ -132,7 +132,7 @@ namespace kwic
             {
                 // This is an exact, case-sensitive match on the whole word, and only the first hit
                 // is taken. Setting CurrentCell scrolls that row into view.
-                if (dataGridView_wordlist.Rows[i].Cells["Column_word"].Value.Equals(toolStripTextBox_find.Text.ToString()))
+                if (dataGridView_wordlist.Rows[i].Cells["Column_word"].Value.Equals(toolStripTextBox_find.Text))
                 {
                     dataGridView_wordlist.CurrentCell = dataGridView_wordlist.Rows[i].Cells["Column_word"];
 

@@ -172,7 +172,7 @@ namespace kwic
             {
                 if (ClipboardStart)
                 {
-                    line_current = ((String)(iData.GetData(DataFormats.Text)));
+                    line_current = (String)iData.GetData(DataFormats.Text);
                     // Line breaks become spaces so the whole clipboard text is searched as one
                     // line.
                     line_current = line_current.Replace('\r', ' ');
