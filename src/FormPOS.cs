@@ -27,23 +27,23 @@ namespace kwic
         /// </summary>
         public void WriteContentsfromProcess(string str)
         {
-            string[] temp;
-            temp = str.TrimEnd('\r', '\n').Split('\r');
+            string[] lines;
+            lines = str.TrimEnd('\r', '\n').Split('\r');
             //각 줄에 "\t"가 3개씩 있어야 한다. 모자라면 별짓 다 해야해서 예외처리 실행하지 않는다.
-            foreach (string item in temp)
+            foreach (string item in lines)
             {
                 // The flag is checked once per piece, so a cancel takes effect between rows.
                 if (IsCancel()) return;
 
-                string[] temp1;
-                temp1 = item.Split('\t');
+                string[] fields;
+                fields = item.Split('\t');
                 
                 // This strips the '\n' left over from the "\r\n" split.
-                if (temp1[0][0] == '\n')//엔터키 지우기
+                if (fields[0][0] == '\n')//엔터키 지우기
                 {
-                    temp1[0] = temp1[0].Substring(1);
+                    fields[0] = fields[0].Substring(1);
                 }
-                dataGridView_POS.Rows.Add(new object[] { temp1[0], temp1[1], temp1[2] });
+                dataGridView_POS.Rows.Add(new object[] { fields[0], fields[1], fields[2] });
             }
         }
 

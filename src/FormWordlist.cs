@@ -267,15 +267,15 @@ namespace kwic
         //結果の保存処理
         private void toolStripButton_Save_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.SaveFileDialog SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             // Whatever extension is chosen, the file gets the same tab-separated text.
-            SaveFileDialog.Filter = "TEXT files(txt)|*.txt|XML files(xml)|*.xml|KWIC files(kwc)|*.kwc|All files(*.*)|*.*";
-            SaveFileDialog.Title = "Save Corpus Word List";
-            SaveFileDialog.FileName = "wordlist.txt";
+            saveFileDialog.Filter = "TEXT files(txt)|*.txt|XML files(xml)|*.xml|KWIC files(kwc)|*.kwc|All files(*.*)|*.*";
+            saveFileDialog.Title = "Save Corpus Word List";
+            saveFileDialog.FileName = "wordlist.txt";
 
-            if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                System.IO.StreamWriter hand = new System.IO.StreamWriter(SaveFileDialog.FileName);
+                System.IO.StreamWriter writer = new System.IO.StreamWriter(saveFileDialog.FileName);
                 //ファイルの列見出し出力
                 String buf = "";
                 for(int i=0;i<dataGridView_wordlist.ColumnCount;i++)
@@ -288,7 +288,7 @@ namespace kwic
                         buf += dataGridView_wordlist.Columns[i].HeaderCell.Value.ToString();
                     }
                 }
-                hand.WriteLine(buf);
+                writer.WriteLine(buf);
 
                 //ファイルの各行の出力
                 for (int i = 0; i < dataGridView_wordlist.RowCount; i++)
@@ -303,15 +303,15 @@ namespace kwic
                             buf += dataGridView_wordlist.Rows[i].Cells[j].Value.ToString();
                         }
                     }
-                    hand.WriteLine(buf);
+                    writer.WriteLine(buf);
                 }
                 // A blank line ends the rows, then the token, type and TTR label texts follow.
-                hand.WriteLine("");
-                hand.WriteLine(label_token.Text);
-                hand.WriteLine(label_type.Text);
-                hand.WriteLine(label_ttr.Text);
+                writer.WriteLine("");
+                writer.WriteLine(label_token.Text);
+                writer.WriteLine(label_type.Text);
+                writer.WriteLine(label_ttr.Text);
 
-                hand.Close();
+                writer.Close();
             }
         }
         #endregion
